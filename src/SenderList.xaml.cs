@@ -9,6 +9,7 @@ namespace Logistics_application {
 
         public SenderList() {
             this.InitializeComponent();
+            table.ItemsSource = db.Sender.ToList();
         }
 
         private void Insert_Click(object sender, System.Windows.RoutedEventArgs e) {

@@ -1,0 +1,76 @@
+namespace Logistics_application.Tests
+{
+    using System;
+    using System.Data.SQLite;
+    using System.IO;
+    using System.Linq;
+    using System.Runtime.InteropServices;
+    using Xunit;
+
+    // Each test starts from a fresh database made from the program's schema script.
+    public class DatabaseTests
+    {
+        private static void CreateDatabase()
+        {
+            Architecture arch = RuntimeInformation.ProcessArchitecture;
+            Assert.SkipUnless(arch == Architecture.X64 || arch == Architecture.X86,
+                "System.Data.SQLite ships no native library for " + arch + "; ../shared/tests-x64 runs these tests");
+            string dir = Directory.CreateTempSubdirectory().FullName;
+            AppDomain.CurrentDomain.SetData("DataDirectory", dir);
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(dir, "gr682_ggi3.db")))
+            {
+                connection.Open();
+                new SQLiteCommand(File.ReadAllText("gr682_ggi3.sql"), connection).ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void LoginFindsOperatorOnlyByItsLoginAndPassword()
+        {
+            CreateDatabase();
+            using (var db = new gr682_ggi3Entities1())
+            {
+                db.Operator.Add(new Operator { Login = "operator", Password = "secret" });
+                db.SaveChanges();
+            }
+            using (var db = new gr682_ggi3Entities1())
+            {
+                string login = "operator";
+                string password = "secret";
+                string wrong = "Secret";
+                Assert.True(db.Operator.Any(item => item.Login == login && item.Password == password));
+                Assert.False(db.Operator.Any(item => item.Login == login && item.Password == wrong));
+            }
+        }
+
+        [Fact]
+        public void SenderListAddsChangesAndRemovesSenders()
+        {
+            CreateDatabase();
+            int kept;
+            using (var db = new gr682_ggi3Entities1())
+            {
+                var first = new Sender { Surname = "Иванов", Name = "Иван", MiddleName = "Иванович", PhoneNumber = "+79990000001", City = "Москва" };
+                var second = new Sender { Surname = "Петров", Name = "Пётр", MiddleName = "Петрович", PhoneNumber = "+79990000002", City = "Казань" };
+                db.Sender.Add(first);
+                db.Sender.Add(second);
+                db.SaveChanges();
+                kept = second.ID_Sender;
+
+                Sender data = db.Sender.Where(w => w.ID_Sender == kept).FirstOrDefault();
+                data.City = "Самара";
+                db.SaveChanges();
+
+                db.Sender.Remove(db.Sender.Where(w => w.ID_Sender == first.ID_Sender).FirstOrDefault());
+                db.SaveChanges();
+            }
+            using (var db = new gr682_ggi3Entities1())
+            {
+                Sender left = Assert.Single(db.Sender.ToList());
+                Assert.Equal(kept, left.ID_Sender);
+                Assert.Equal("Петров", left.Surname);
+                Assert.Equal("Самара", left.City);
+            }
+        }
+    }
+}
