@@ -12,3 +12,12 @@ CREATE TABLE Sender (
     PhoneNumber TEXT,
     City TEXT
 );
+
+CREATE TABLE Addressee (
+    ID_Addressee INTEGER PRIMARY KEY AUTOINCREMENT,
+    Surname TEXT,
+    Name TEXT,
+    MiddleName TEXT,
+    PhoneNumber TEXT,
+    City TEXT
+);

@@ -72,5 +72,35 @@ namespace Logistics_application.Tests
                 Assert.Equal("Самара", left.City);
             }
         }
+
+        [Fact]
+        public void AddresseeListAddsChangesAndRemovesAddressees()
+        {
+            CreateDatabase();
+            int kept;
+            using (var db = new gr682_ggi3Entities1())
+            {
+                var first = new Addressee { Surname = "Сидоров", Name = "Олег", MiddleName = "Олегович", PhoneNumber = "+79990000003", City = "Омск" };
+                var second = new Addressee { Surname = "Орлова", Name = "Анна", MiddleName = "Ивановна", PhoneNumber = "+79990000004", City = "Тула" };
+                db.Addressee.Add(first);
+                db.Addressee.Add(second);
+                db.SaveChanges();
+                kept = second.ID_Addressee;
+
+                Addressee data = db.Addressee.Where(w => w.ID_Addressee == kept).FirstOrDefault();
+                data.City = "Псков";
+                db.SaveChanges();
+
+                db.Addressee.Remove(db.Addressee.Where(w => w.ID_Addressee == first.ID_Addressee).FirstOrDefault());
+                db.SaveChanges();
+            }
+            using (var db = new gr682_ggi3Entities1())
+            {
+                Addressee left = Assert.Single(db.Addressee.ToList());
+                Assert.Equal(kept, left.ID_Addressee);
+                Assert.Equal("Орлова", left.Surname);
+                Assert.Equal("Псков", left.City);
+            }
+        }
     }
 }
