@@ -21,3 +21,15 @@ CREATE TABLE Addressee (
     PhoneNumber TEXT,
     City TEXT
 );
+
+CREATE TABLE "Order" (
+    ID_Order INTEGER PRIMARY KEY AUTOINCREMENT,
+    OrderNumber INTEGER NOT NULL,
+    ID_Driver INTEGER NOT NULL,
+    ID_Sender INTEGER NOT NULL,
+    SenderCuty TEXT,
+    DepartureDate DATETIME NOT NULL,
+    ID_Addressee INTEGER NOT NULL,
+    AddresseeCity TEXT,
+    DateOfAddressee DATETIME NOT NULL
+);

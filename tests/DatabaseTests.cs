@@ -102,5 +102,24 @@ namespace Logistics_application.Tests
                 Assert.Equal("Псков", left.City);
             }
         }
+
+        [Fact]
+        public void OrderCreationAddsOrder()
+        {
+            CreateDatabase();
+            using (var db = new gr682_ggi3Entities1())
+            {
+                db.Order.Add(new Order { OrderNumber = 1001, ID_Driver = 7, ID_Sender = 2, SenderCuty = "Москва", DepartureDate = new DateTime(2026, 12, 1),
+                    ID_Addressee = 3, AddresseeCity = "Тула", DateOfAddressee = new DateTime(2026, 12, 4) });
+                db.SaveChanges();
+            }
+            using (var db = new gr682_ggi3Entities1())
+            {
+                Order order = Assert.Single(db.Order.ToList());
+                Assert.Equal((1001, 7, 2, 3), (order.OrderNumber, order.ID_Driver, order.ID_Sender, order.ID_Addressee));
+                Assert.Equal(("Москва", "Тула"), (order.SenderCuty, order.AddresseeCity));
+                Assert.Equal((new DateTime(2026, 12, 1), new DateTime(2026, 12, 4)), (order.DepartureDate, order.DateOfAddressee));
+            }
+        }
     }
 }
