@@ -1,15 +1,9 @@
 #pragma warning disable 1591
 
 namespace Logistics_application {
-    using System;
     using System.Linq;
     using System.Windows;
-    using System.Windows.Automation;
     using System.Windows.Controls;
-    using System.Windows.Controls.Primitives;
-    using System.Windows.Ink;
-    using System.Windows.Markup;
-    using System.Windows.Media.Animation;
 
     /// <summary>
     /// Взаимодействие с LoginApplication.xaml

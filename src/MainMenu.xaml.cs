@@ -2,12 +2,7 @@
 
 namespace Logistics_application {
     using System.Windows;
-    using System.Windows.Automation;
     using System.Windows.Controls;
-    using System.Windows.Controls.Primitives;
-    using System.Windows.Ink;
-    using System.Windows.Markup;
-    using System.Windows.Media.Animation;
 
     /// <summary>
     /// Взаимодействие с MainMenu.xaml
