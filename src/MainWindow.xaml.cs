@@ -20,9 +20,9 @@ namespace Logistics_application {
 
         private void MainFrame_ContentRendered(object sender, System.EventArgs e) {
             if(MainFrame.CanGoBack) {
-                ButtonBack_Click.Visibility = System.Windows.Visibility.Visible;
+                ButtonBack.Visibility = System.Windows.Visibility.Visible;
             } else {
-                ButtonBack_Click.Visibility = System.Windows.Visibility.Hidden;
+                ButtonBack.Visibility = System.Windows.Visibility.Hidden;
             }
         }
     }
